@@ -27,6 +27,11 @@ namespace App.ScreenEvents.Tests
 		private IILBO ilbo;
 		private IContext context;
 		private IIlboCallOut callOut;
+		private ISessionManager manager;
+		private IMessage message;
+		private IScreenObjectLauncher launcher;
+		private IDataBroker broker;
+		private Exception ex = new Exception("x");
 
 		private void Create(string screen)
 		{
@@ -34,6 +39,8 @@ namespace App.ScreenEvents.Tests
 			ilbo = (IILBO)instance;
 			context = (IContext)instance;
 			callOut = (IIlboCallOut)instance;
+			manager = session;
+			message = session.GetMessageObject();
 		}
 
 		public void Dispose()
@@ -45,8 +52,6 @@ namespace App.ScreenEvents.Tests
 		public void Construction_Answers_True(string screen)
 		{
 			Create(screen);
-			ISessionManager manager = session;
-			Exception ex = new Exception("x");
 			Assert.True(callOut.Constructor_Start(ref items));
 			callOut.AddViewInfo_Start(ref items);
 			callOut.AddViewInfo_After_Context(ref items, ref manager, ref context);
@@ -67,7 +72,6 @@ namespace App.ScreenEvents.Tests
 		{
 			Create(screen);
 			string id = "btnSave";
-			Exception ex = new Exception("x");
 			Assert.Null(ilbo.GetControl(id));
 			Assert.Null(callOut.GetControl_Start(ref items, ref id));
 			Assert.Null(callOut.GetControl_End(ref items, ref id));
@@ -85,7 +89,6 @@ namespace App.ScreenEvents.Tests
 			Create(screen);
 			string link = "link", name = "item", value = "42";
 			long instance = 1;
-			Exception ex = new Exception("x");
 			Assert.Equal("", context.GetDataItem(link, name, instance));
 			Assert.Equal(1, context.GetDataItemInstances(link, name));
 			callOut.SetDataItem_Start(ref link, ref name, ref instance, ref value, ref items);
@@ -107,7 +110,6 @@ namespace App.ScreenEvents.Tests
 			Create(screen);
 			string name = "ctxt_user";
 			object value = "someone";
-			Exception ex = new Exception("x");
 			Assert.Equal(true, context.GetContextValue(name));
 			callOut.SetContextValue_Start(ref name, ref value, ref items);
 			context.SetContextValue(name, value);
@@ -134,11 +136,6 @@ namespace App.ScreenEvents.Tests
 		public void Task_Answers_True_With_Empty_Url(string screen)
 		{
 			Create(screen);
-			ISessionManager manager = session;
-			IMessage message = session.GetMessageObject();
-			IScreenObjectLauncher launcher = null;
-			IDataBroker broker = null;
-			Exception ex = new Exception("x");
 			bool result = true;
 			string url;
 			Assert.True(callOut.PerformTask_Start("btn", "click", "", out url, ref items));
@@ -166,7 +163,6 @@ namespace App.ScreenEvents.Tests
 			document.LoadXml("<screen name=\"main\"><tab name=\"tab1\"><item id=\"a\">1</item></tab></screen>");
 			XmlNode node = document.DocumentElement;
 			string before = node.OuterXml, tab = "tab1", task = "save";
-			Exception ex = new Exception("x");
 			callOut.GetScreenData_Start(ref tab, ref node, ref items);
 			ilbo.GetScreenData(tab, node);
 			callOut.GetScreenData_End(ref tab, ref node, ref items);
@@ -188,7 +184,6 @@ namespace App.ScreenEvents.Tests
 		public void PreProcess_Answers_True(string screen)
 		{
 			Create(screen);
-			Exception ex = new Exception("x");
 			Assert.True(callOut.PreProcess1_Start(ref items));
 			Assert.True(ilbo.PreProcess1());
 			Assert.True(callOut.PreProcess1_End(ref items));
@@ -210,7 +205,6 @@ namespace App.ScreenEvents.Tests
 		{
 			Create(screen);
 			string tab = "tab1";
-			Exception ex = new Exception("x");
 			Assert.Equal("", callOut.GetDisplayURL_Start(ref tab));
 			Assert.Equal("", ilbo.GetDisplayURL(tab));
 			Assert.Equal("", callOut.GetDisplayURL_End(ref tab));
@@ -222,7 +216,6 @@ namespace App.ScreenEvents.Tests
 		{
 			Create(screen);
 			string service = "svc";
-			Exception ex = new Exception("x");
 			Assert.True(callOut.ExecuteService_Start(ref service));
 			Assert.True(callOut.ExecuteService_End(ref service));
 			Assert.True(callOut.ExecuteService_ErrHdlr(ref service, ref ex));
@@ -232,11 +225,6 @@ namespace App.ScreenEvents.Tests
 		public void AsyncHooks_Answer_True(string screen)
 		{
 			Create(screen);
-			ISessionManager manager = session;
-			IMessage message = session.GetMessageObject();
-			IScreenObjectLauncher launcher = null;
-			IDataBroker broker = null;
-			Exception ex = new Exception("x");
 			bool result = true;
 			IAsyncResult ar = null;
 			Ramco.VW.RT.State.VWRequestState state = new Ramco.VW.RT.State.VWRequestState();
@@ -266,6 +254,30 @@ namespace App.ScreenEvents.Tests
 			HttpContext.Current = null;
 			ilbo.FillMessageObject("label", "ILBO0001", "no request");
 			Assert.Single(session.Message.Messages);
+		}
+
+		[Fact]
+		public void Example_Reports_A_Failing_Screen_Data_Step_And_Refuses_Unknown_Classes()
+		{
+			string file = System.IO.Path.GetTempFileName();
+			System.IO.File.WriteAllText(file, "<screen><tab>");
+			System.IO.TextWriter console = Console.Out;
+			System.IO.StringWriter output = new System.IO.StringWriter();
+			Console.SetOut(output);
+			try
+			{
+				Assert.Equal(0, Example.Program.Main(new[] { "rsvwrsadl4", file, "btnSave", "click" }));
+				Assert.Equal(1, Example.Program.Main(new[] { "IILBO", file, "btnSave", "click" }));
+			}
+			finally
+			{
+				Console.SetOut(console);
+				System.IO.File.Delete(file);
+			}
+			Assert.Contains("GetScreenData_ErrHdlr: done", output.ToString());
+			Assert.DoesNotContain("GetTaskData", output.ToString());
+			Assert.Contains("\n  ILBO0016 | Unexpected end of file", output.ToString().Replace("\r", ""));
+			Assert.Contains("ResetControls_End: done", output.ToString());
 		}
 
 		// Each Dictionary<string, object> hook answers, and leaves its arguments, as its Hashtable twin.
