@@ -301,14 +301,14 @@ namespace App.ScreenEvents
         }
 
         /// <summary>
-        /// Returns a boxed true for every context name, so callers never get null here.
-        /// GetContextValue_Start, _End and _ErrHdlr return null instead.
+        /// Returns null for every context name, as GetContextValue_Start, _End and _ErrHdlr do:
+        /// this screen holds no context values.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1782,7 +1782,7 @@ namespace App.ScreenEvents
     }
         
         /// <summary>
-        /// Returns null, unlike GetContextValue, which returns true.
+        /// Returns null, as GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

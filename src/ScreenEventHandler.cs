@@ -259,16 +259,14 @@ public class ScreenEventHandler    :  IILBO ,IContext,IIlboCallOut
 		
 
 		/// <summary>
-		/// The default result is the boxed value true, not null. The GetContextValue_Start, _End
-		/// and _ErrHdlr hooks below return null instead. Callers that test for null will see a
-		/// different answer depending on which entry point they use.
+		/// The result is null, as from the GetContextValue_Start, _End and _ErrHdlr hooks below:
+		/// this screen holds no context values.
 		/// </summary>
 		public object GetContextValue(string sContextName) {
 			try{
 				{			
 				}
-				// This is a boxed bool, so it is never null and it is not a string.
-				return true;
+				return null;
 			}
 			catch (Exception expil) {
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \""+sContextName+"\")", "ILBO0014",expil.Message);
@@ -1545,7 +1543,7 @@ public class ScreenEventHandler    :  IILBO ,IContext,IIlboCallOut
 			}
 		}
 		/// <summary>
-		/// Returns null, unlike GetContextValue, which returns true.
+		/// Returns null, as GetContextValue does.
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName, 
 			ref Dictionary<string, object> htContextItems){

@@ -248,10 +248,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                // The interface method returns boxed true for any context name, while the
-                // GetContextValue_* hooks return null. A caller that treats the result as a flag
-                // sees true here.
-                return true;
+                // The interface method returns null for any context name, as the
+                // GetContextValue_* hooks do: this screen holds no context values.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1864,7 +1863,7 @@ namespace App.ScreenEvents
         {
             try
             {
-                // Null for every context name, unlike GetContextValue, which returns true.
+                // Null for every context name, as from GetContextValue.
                 return null;
             }
             catch (Exception ex)

@@ -192,13 +192,12 @@ namespace App.ScreenEvents {
         }
 
         /// <summary>
-        /// This interface method returns the boxed value true for every context name. The
-        /// GetContextValue_* hooks below return null instead. Code that reads the result must
-        /// expect either value, depending on which entry point it calls.
+        /// This interface method returns null for every context name, as the GetContextValue_*
+        /// hooks below do: this screen holds no context values.
         /// </summary>
         public object GetContextValue(string sContextName) {
             try {
-                return (true);
+                return ((object) null);
             }
             catch (Exception ex) {
                 this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);

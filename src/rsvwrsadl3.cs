@@ -300,15 +300,15 @@ namespace App.ScreenEvents
         }
         
         /// <summary>
-        /// Returns a boxed true for every context name, including names that were never set. The
-        /// staged GetContextValue hooks return null instead.
+        /// Returns null for every context name, as the staged GetContextValue hooks do: this
+        /// screen holds no context values.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
                 #region CustomCode
-                return true;
+                return null;
                 #endregion
             }
             catch (Exception e)
@@ -1707,8 +1707,8 @@ namespace App.ScreenEvents
 
 
         /// <summary>
-        /// A null result from the staged context-value hooks differs from the plain
-        /// GetContextValue, which returns true.
+        /// The staged context-value hooks return null, as the plain
+        /// GetContextValue does.
         /// </summary>
         public object  GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

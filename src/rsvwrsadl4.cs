@@ -258,9 +258,9 @@ using Plf.Ramco.WebCallout.Interface;
         {
             try
             {
-                // This returns a boxed true for every context name, including null or unknown
-                // names. The GetContextValue_Start, _End and _ErrHdlr hooks return null instead.
-                return true;
+                // This returns null for every context name, as the GetContextValue_Start, _End
+                // and _ErrHdlr hooks do: this screen holds no context values.
+                return null;
             }
             catch (Exception E)
             {

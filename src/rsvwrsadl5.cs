@@ -265,9 +265,9 @@ namespace App.ScreenEvents
 			try
 			{
 				
-				// The non-hook context lookup answers true for every key, while the
-				// GetContextValue_* hooks below answer null.
-				return true;
+				// No key is set within this screen's context, so the lookup answers null, as
+				// the GetContextValue_* hooks below do.
+				return null;
 			}
 			catch (Exception ex)
 			{

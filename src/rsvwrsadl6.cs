@@ -227,9 +227,9 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				// This returns a boxed true for every context name. GetContextValue_Start and
-				// GetContextValue_End return null instead.
-				return true;
+				// This returns null for every context name, as GetContextValue_Start and
+				// GetContextValue_End do: this screen holds no context values.
+				return null;
 			}
 			catch (Exception ex)
 			{

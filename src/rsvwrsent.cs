@@ -349,9 +349,8 @@ namespace App.ScreenEvents
         #region GetContextValue
 
         /// <summary>
-        /// Returns boxed true for every context name. GetContextValue_Start, _End and _ErrHdlr
-        /// return null instead, so callers see different results depending on which entry point
-        /// they use.
+        /// Returns null for every context name, as GetContextValue_Start, _End and _ErrHdlr do:
+        /// this screen holds no context values.
         /// </summary>
         public object GetContextValue( string sContextName )
         {
@@ -359,7 +358,7 @@ namespace App.ScreenEvents
             {
               
 
-                return true;
+                return null;
             }
             catch( Exception Ex )
             {

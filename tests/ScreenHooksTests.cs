@@ -105,17 +105,17 @@ namespace App.ScreenEvents.Tests
 		}
 
 		[Theory, MemberData(nameof(Screens))]
-		public void ContextValues_Answer_True_And_Stages_Null(string screen)
+		public void ContextValues_Answer_Null(string screen)
 		{
 			Create(screen);
 			string name = "ctxt_user";
 			object value = "someone";
-			Assert.Equal(true, context.GetContextValue(name));
+			Assert.Null(context.GetContextValue(name));
 			callOut.SetContextValue_Start(ref name, ref value, ref items);
 			context.SetContextValue(name, value);
 			callOut.SetContextValue_End(ref name, ref value, ref items);
 			callOut.SetContextValue_ErrHdlr(ref name, ref value, ref items, ref ex);
-			Assert.Equal(true, context.GetContextValue(name));
+			Assert.Null(context.GetContextValue(name));
 			Assert.Null(callOut.GetContextValue_Start(ref name, ref items));
 			Assert.Null(callOut.GetContextValue_End(ref name, ref items));
 			Assert.Null(callOut.GetContextValue_ErrHdlr(ref name, ref items, ref ex));
