@@ -22,7 +22,7 @@ namespace App.ScreenEvents {
 
         public IControl GetControl(String sControlID) {
             try {
-                return ((IControl) null);
+                return null;
             }
             catch (Exception ex) {
                 // The pattern used across this class: record the failure under a fixed ILBO code
@@ -71,7 +71,7 @@ namespace App.ScreenEvents {
 
         public IGlobalVariable GetVariable(String sVariable) {
             try {
-                return ((IGlobalVariable) null);
+                return null;
             }
             catch (Exception ex) {
                 this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
@@ -101,7 +101,7 @@ namespace App.ScreenEvents {
         /// </summary>
         public long GetDataItemInstances(string sLinkID, string sDataItemName) {
             try {
-                return ((long) 1);
+                return 1;
             }
             catch (Exception ex) {
                 this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
@@ -197,7 +197,7 @@ namespace App.ScreenEvents {
         /// </summary>
         public object GetContextValue(string sContextName) {
             try {
-                return ((object) null);
+                return null;
             }
             catch (Exception ex) {
                 this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
@@ -488,7 +488,7 @@ namespace App.ScreenEvents {
         /// </summary>
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID) {
             try {
-                return ((IControl) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
@@ -498,7 +498,7 @@ namespace App.ScreenEvents {
 
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID) {
             try {
-                return ((IControl) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
@@ -508,7 +508,7 @@ namespace App.ScreenEvents {
 
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID) {
             try {
-                return ((IControl) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
@@ -518,7 +518,7 @@ namespace App.ScreenEvents {
 
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID) {
             try {
-                return ((IControl) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
@@ -528,7 +528,7 @@ namespace App.ScreenEvents {
 
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx) {
             try {
-                return ((IControl) null);
+                return null;
             }
             catch (Exception ex) {
                 this.FillMessageObject("rsvwrsadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
@@ -538,7 +538,7 @@ namespace App.ScreenEvents {
 
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx) {
             try {
-                return ((IControl) null);
+                return null;
             }
             catch (Exception ex) {
                 this.FillMessageObject("rsvwrsadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
@@ -625,7 +625,7 @@ namespace App.ScreenEvents {
 
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems) {
             try {
-                return ((long) 1);
+                return 1;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006",
@@ -636,7 +636,7 @@ namespace App.ScreenEvents {
 
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems) {
             try {
-                return ((long) 1);
+                return 1;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006",
@@ -647,7 +647,7 @@ namespace App.ScreenEvents {
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems) {
             try {
-                return ((long) 1);
+                return 1;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006",
@@ -658,7 +658,7 @@ namespace App.ScreenEvents {
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems) {
             try {
-                return ((long) 1);
+                return 1;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006",
@@ -669,7 +669,7 @@ namespace App.ScreenEvents {
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx) {
             try {
-                return ((long) 1);
+                return 1;
             }
             catch (Exception ex) {
                 this.FillMessageObject("rsvwrsadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
@@ -679,7 +679,7 @@ namespace App.ScreenEvents {
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx) {
             try {
-                return ((long) 1);
+                return 1;
             }
             catch (Exception ex) {
                 this.FillMessageObject("rsvwrsadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
@@ -754,7 +754,7 @@ namespace App.ScreenEvents {
 
         public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems) {
             try {
-                return ((IGlobalVariable) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
@@ -764,7 +764,7 @@ namespace App.ScreenEvents {
 
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems) {
             try {
-                return ((IGlobalVariable) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
@@ -1286,7 +1286,7 @@ namespace App.ScreenEvents {
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems) {
             try {
-                return ((object) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
@@ -1296,7 +1296,7 @@ namespace App.ScreenEvents {
 
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems) {
             try {
-                return ((object) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
@@ -1306,7 +1306,7 @@ namespace App.ScreenEvents {
 
         public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems) {
             try {
-                return ((object) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
@@ -1316,7 +1316,7 @@ namespace App.ScreenEvents {
 
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems) {
             try {
-                return ((object) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
@@ -1326,7 +1326,7 @@ namespace App.ScreenEvents {
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex) {
             try {
-                return ((object) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
@@ -1336,7 +1336,7 @@ namespace App.ScreenEvents {
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex) {
             try {
-                return ((object) null);
+                return null;
             }
             catch (Exception exx) {
                 this.FillMessageObject("rsvwrsadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
