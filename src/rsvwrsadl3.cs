@@ -32,8 +32,7 @@ namespace App.ScreenEvents
                 #region CustomCode
                 // The null result is reached only through the try block, so the catch runs only
                 // for code added inside this region.
-                IControl ilayout = null;
-                return ilayout;
+                return null;
                 #endregion            
             }
             catch (Exception e)
@@ -110,8 +109,7 @@ namespace App.ScreenEvents
             try
             {
                 #region CustomCode
-                IGlobalVariable variableInstance = null;
-                return variableInstance;
+                return null;
                 #endregion
             }   
             catch (Exception e)

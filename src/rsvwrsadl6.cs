@@ -21,8 +21,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				IControl IControl1 = null;
-				return IControl1;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -38,8 +37,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -79,8 +77,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				IGlobalVariable iGV1 = null;
-				return iGV1;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -110,8 +107,7 @@ namespace App.ScreenEvents
 			try
 			{
 				// A count of 1 is the default instance count for any data item.
-				Int64 nDataItemInstances = 1;
-				return nDataItemInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -201,8 +197,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				String sTargetURL = "";
-				return sTargetURL;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -585,8 +580,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				IControl IControl1 = null;
-				return IControl1;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -598,8 +592,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				IControl IControl1 = null;
-				return IControl1;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -612,8 +605,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				IControl IControl1 = null;
-				return IControl1;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -626,8 +618,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				IControl IControl1 = null;
-				return IControl1;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -669,8 +660,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -682,8 +672,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -696,8 +685,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -709,8 +697,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -752,8 +739,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				Int64 nDataItemInstances = 1;
-				return nDataItemInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -765,8 +751,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				Int64 nDataItemInstances = 1;
-				return nDataItemInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -779,8 +764,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				Int64 nDataItemInstances = 1;
-				return nDataItemInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -793,8 +777,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				Int64 nDataItemInstances = 1;
-				return nDataItemInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -906,8 +889,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				IGlobalVariable iGV1 = null;
-				return iGV1;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -919,8 +901,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				IGlobalVariable iGV1 = null;
-				return iGV1;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1474,9 +1455,8 @@ namespace App.ScreenEvents
 			// Null means this hook supplies no value for the named context item.
 			try
 			{
-				object sContextValue = null;
 
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1488,9 +1468,8 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				object sContextValue = null;
 
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1503,9 +1482,8 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				object sContextValue = null;
 
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1517,9 +1495,8 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				object sContextValue = null;
 
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1737,9 +1714,8 @@ namespace App.ScreenEvents
 			try
 			{
 				// An empty URL means this hook requests no redirect.
-				String sTargetURL = "";
 
-				return sTargetURL;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -1752,9 +1728,8 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				String sTargetURL = "";
 
-				return sTargetURL;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -1767,8 +1742,7 @@ namespace App.ScreenEvents
 		{
 			try
 			{
-				String sTargetURL = "";
-				return sTargetURL;
+				return "";
 			}
 			catch (Exception exx)
 			{

@@ -37,8 +37,7 @@ namespace App.ScreenEvents
               
 
 
-                IControl ctlMyControl = null;
-                return ctlMyControl;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -63,8 +62,7 @@ namespace App.ScreenEvents
             {
               
 
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch( Exception Ex )
             {
@@ -130,8 +128,7 @@ namespace App.ScreenEvents
             {
               
 
-                IGlobalVariable ctrlTemp = null;
-                return ctrlTemp;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -178,10 +175,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                long result = 1;
              
 
-                return result;
+                return 1;
             }
             catch( Exception Ex )
             {
@@ -311,10 +307,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                string sDisplayURL = "";
                
 
-                return sDisplayURL;
+                return "";
             }
             catch( Exception Ex )
             {
@@ -778,8 +773,7 @@ namespace App.ScreenEvents
             {
               
 
-                IControl ctlMyControl = null;
-                return ctlMyControl;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -794,8 +788,7 @@ namespace App.ScreenEvents
             {
             
 
-                IControl ctlMyControl = null;
-                return ctlMyControl;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -810,8 +803,7 @@ namespace App.ScreenEvents
             {
                  
 
-                IControl ctlMyControl = null;
-                return ctlMyControl;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -826,8 +818,7 @@ namespace App.ScreenEvents
             {
                  
 
-                IControl ctlMyControl = null;
-                return ctlMyControl;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -846,8 +837,7 @@ namespace App.ScreenEvents
             {
                  
 
-                IControl ctlMyControl = null;
-                return ctlMyControl;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -862,8 +852,7 @@ namespace App.ScreenEvents
             {
                  
 
-                IControl ctlMyControl = null;
-                return ctlMyControl;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -885,8 +874,7 @@ namespace App.ScreenEvents
             {
               
 
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch( Exception Ex )
             {
@@ -901,8 +889,7 @@ namespace App.ScreenEvents
             {
              
 
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch( Exception Ex )
             {
@@ -917,8 +904,7 @@ namespace App.ScreenEvents
             {
              
 
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch( Exception Ex )
             {
@@ -932,8 +918,7 @@ namespace App.ScreenEvents
             try
             {
                 
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch( Exception Ex )
             {
@@ -951,8 +936,7 @@ namespace App.ScreenEvents
             {
            
 
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch( Exception Ex )
             {
@@ -967,8 +951,7 @@ namespace App.ScreenEvents
             {
               
 
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch( Exception Ex )
             {
@@ -987,10 +970,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                long result = 1;
           
 
-                return result;
+                return 1;
             }
             catch( Exception Ex )
             {
@@ -1003,10 +985,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                long result = 1;
             
 
-                return result;
+                return 1;
             }
             catch( Exception Ex )
             {
@@ -1019,9 +1000,8 @@ namespace App.ScreenEvents
         {
             try
             {
-                long result = 1;
             
-                return result;
+                return 1;
             }
             catch( Exception Ex )
             {
@@ -1034,10 +1014,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                long result = 1;
             
 
-                return result;
+                return 1;
             }
             catch( Exception Ex )
             {
@@ -1050,10 +1029,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                long result = 1;
             
 
-                return result;
+                return 1;
             }
             catch( Exception Ex )
             {
@@ -1066,10 +1044,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                long result = 1;
               
 
-                return result;
+                return 1;
             }
             catch( Exception Ex )
             {
@@ -1175,8 +1152,7 @@ namespace App.ScreenEvents
             {
              
 
-                IGlobalVariable ctrlTemp = null;
-                return ctrlTemp;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -1191,8 +1167,7 @@ namespace App.ScreenEvents
             {
              
 
-                IGlobalVariable ctrlTemp = null;
-                return ctrlTemp;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -1862,8 +1837,7 @@ namespace App.ScreenEvents
             {
                
 
-                object result = null;
-                return result;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -1878,8 +1852,7 @@ namespace App.ScreenEvents
             {
                
 
-                object result = null;
-                return result;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -1894,8 +1867,7 @@ namespace App.ScreenEvents
             {
                 
 
-                object result = null;
-                return result;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -1910,8 +1882,7 @@ namespace App.ScreenEvents
             {
                  
 
-                object result = null;
-                return result;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -1926,8 +1897,7 @@ namespace App.ScreenEvents
             {
              
 
-                object result = null;
-                return result;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -1942,8 +1912,7 @@ namespace App.ScreenEvents
             {
               
 
-                object result = null;
-                return result;
+                return null;
             }
             catch( Exception Ex )
             {
@@ -2175,10 +2144,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                string sDisplayURL = "";
              
 
-                return sDisplayURL;
+                return "";
             }
             catch( Exception Ex )
             {
@@ -2191,10 +2159,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                string sDisplayURL = "";
             
 
-                return sDisplayURL;
+                return "";
             }
             catch( Exception Ex )
             {
@@ -2207,10 +2174,9 @@ namespace App.ScreenEvents
         {
             try
             {
-                string sDisplayURL = "";
               
 
-                return sDisplayURL;
+                return "";
             }
             catch( Exception Ex )
             {
