@@ -72,8 +72,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "ep_ui_prf : UpdateScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo =", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0010", ex.Message); 
+				this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}	
@@ -107,8 +106,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "ep_ui_prf : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -210,8 +208,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "ep_ui_prf : GetScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0016", ex.Message); 
+				this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -225,8 +222,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "ep_ui_prf : GetTaskData(sTabName = ", "\"", sTabName, "\"", ", sTaskName = ", "\"", sTaskName, "\"", ",  nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", " )" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0017", ex.Message);
+				this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1078,8 +1074,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				// Unlike most hooks in this class, the PerformTask_* hooks report a failure and
 				// return false instead of rethrowing. The task chain sees a stop signal, not an
 				// exception.
@@ -1099,8 +1094,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				return false;
 			}
 		}
@@ -1119,8 +1113,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				return false;
 			}
 		}
@@ -1138,8 +1131,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				return false;
 			}
 		}
@@ -1158,8 +1150,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				return false;
 			}
 		}
@@ -1177,8 +1168,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				return false;
 			}
 		}
@@ -1198,8 +1188,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				return false;
 			}
 		}
@@ -1217,8 +1206,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				return false;
 			}
 		}
@@ -1238,8 +1226,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				return false;
 			}
 		}
@@ -1257,8 +1244,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); 
 				return false;
 			}
 		}
@@ -1278,8 +1264,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception exc)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", exc.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message); 
 				return false;
 			}
 		}
@@ -1297,8 +1282,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception exc)
 			{
-				string[] sMethod = { "rsvwrsadl5 : PerformTask(sControlID = ", "\"", sControlID, "\"", ",  sEventName = ", "\"", sEventName, "\"", ", sEventDetails = ", "\"", sEventDetails, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0009", exc.Message); 
+				this.FillMessageObject("rsvwrsadl5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message); 
 				return false;
 			}
 		}
@@ -1316,8 +1300,7 @@ namespace App.ScreenEvents
 			{
 				// The message text includes the full OuterXml of the screen node, so its length
 				// grows with the screen data.
-				string[] sMethod = { "rsvwrsadl5 : UpdateScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo =", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0010", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1333,8 +1316,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : UpdateScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo =", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0010", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1352,8 +1334,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : UpdateScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo =", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0010", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1369,8 +1350,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : UpdateScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo =", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0010", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1386,8 +1366,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : UpdateScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo =", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0010", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1403,8 +1382,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : UpdateScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo =", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0010", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1420,8 +1398,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception exc)
 			{
-				string[] sMethod = { "rsvwrsadl5 : UpdateScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo =", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0010", exc.Message); 
+				this.FillMessageObject("rsvwrsadl5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message); 
 				throw new Exception(exc.Message, exc);
 			}
 		}
@@ -1437,8 +1414,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception exc)
 			{
-				string[] sMethod = { "rsvwrsadl5 : UpdateScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo =", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0010", exc.Message); 
+				this.FillMessageObject("rsvwrsadl5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message); 
 				throw new Exception(exc.Message, exc);
 			}
 		}
@@ -2110,8 +2086,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : GetScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0016", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2127,8 +2102,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : GetScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0016", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2144,8 +2118,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : GetScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0016", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2161,8 +2134,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : GetScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0016", ex.Message); 
+				this.FillMessageObject("rsvwrsadl5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); 
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2178,8 +2150,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception exc)
 			{
-				string[] sMethod = { "rsvwrsadl5 : GetScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0016", exc.Message); 
+				this.FillMessageObject("rsvwrsadl5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message); 
 				throw new Exception(exc.Message, exc);
 			}
 		}
@@ -2195,8 +2166,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception exc)
 			{
-				string[] sMethod = { "rsvwrsadl5 : GetScreenData(sTabName = ", "\"", sTabName, "\"", ", nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", ")" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0016", exc.Message); 
+				this.FillMessageObject("rsvwrsadl5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message); 
 				throw new Exception(exc.Message, exc);
 			}
 		}
@@ -2212,8 +2182,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : GetTaskData(sTabName = ", "\"", sTabName, "\"", ", sTaskName = ", "\"", sTaskName, "\"", ",  nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", " )" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0017", ex.Message);
+				this.FillMessageObject("rsvwrsadl5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2229,8 +2198,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception ex)
 			{
-				string[] sMethod = { "rsvwrsadl5 : GetTaskData(sTabName = ", "\"", sTabName, "\"", ", sTaskName = ", "\"", sTaskName, "\"", ",  nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", " )" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0017", ex.Message);
+				this.FillMessageObject("rsvwrsadl5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2246,8 +2214,7 @@ namespace App.ScreenEvents
 			}
 			catch (Exception exc)
 			{
-				string[] sMethod = { "rsvwrsadl5 : GetTaskData(sTabName = ", "\"", sTabName, "\"", ", sTaskName = ", "\"", sTaskName, "\"", ",  nodeScreenInfo = ", "\"", nodeScreenInfo.OuterXml, "\"", " )" };
-				this.FillMessageObject(string.Join("", sMethod), "ILBO0017", exc.Message);
+				this.FillMessageObject("rsvwrsadl5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 		}
