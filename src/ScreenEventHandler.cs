@@ -1908,12 +1908,12 @@ public class ScreenEventHandler    :  IILBO ,IContext,IIlboCallOut
 				// This needs a live ASP.NET request with session state. On a background thread
 				// HttpContext.Current is null, and the empty catch below absorbs the resulting
 				// exception, so nothing gets recorded.
-				ISessionManager temp =(ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];
-				IMessage _IMsg = temp.GetMessageObject();
+				ISessionManager ISManager =(ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The arguments are passed positionally: error code, message text, then the method
 				// description built by the caller. The empty string and "5" are passed unchanged.
 				// The code does not show what they mean.
-				_IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch(Exception)
 			{

@@ -1584,11 +1584,11 @@ namespace App.ScreenEvents {
         /// </summary>
         public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage) {
             try {
-                ISessionManager fcSM = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage fcMsg = fcSM.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The method text, error number and message go to AddMessage unchanged. The empty
                 // string and the fixed "5" are passed the same way on every call from this class.
-                fcMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception) {
             }

@@ -2121,9 +2121,9 @@ namespace App.ScreenEvents
                 // The "as" cast yields null when the session entry is missing or is not an
                 // ISessionManager. The next call then throws, and the empty catch below absorbs
                 // it, so no message is recorded in that case.
-                ISessionManager newContext = HttpContext.Current.Session["SessionManager"] as ISessionManager;
+                ISessionManager ISManager = HttpContext.Current.Session["SessionManager"] as ISessionManager;
                 IMessage msgObject;
-                msgObject = newContext.GetMessageObject();
+                msgObject = ISManager.GetMessageObject();
                 // The method label is built by the caller. A label starting "ep_ui_prf" comes from
                 // the plain interface members, and one starting "rsvwrsadl3" comes from the staged
                 // hooks. Keep that split if messages are filtered by prefix.

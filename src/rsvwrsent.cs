@@ -2267,7 +2267,7 @@ namespace App.ScreenEvents
                 // the text.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
