@@ -261,7 +261,7 @@ namespace App.ScreenEvents
 
         #region Discrete adaptor implementation
 
-        #region Constructor Constructor_Start - PASSED
+        #region Constructor Constructor_Start
 
         /// <summary>
         /// Constructor hooks rethrow without recording a message, unlike the other hook families.
@@ -281,7 +281,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Constructor Constructor Overloads- PASSED
+        #region Constructor Constructor Overloads
 
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Constructor Constructor_After_AddViewInfo - PASSED
+        #region Constructor Constructor_After_AddViewInfo
         /// <summary>
         /// Returns true and leaves the context items as they were.
         /// </summary>
@@ -316,7 +316,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Constructor Constructor Overloads - PASSED
+        #region Constructor Constructor Overloads
 
 
         public bool Constructor_After_AddViewInfo(ref System.Collections.Hashtable htContextItems)
@@ -331,7 +331,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Constructor Constructor_After_InitializeControls - PASSED
+        #region Constructor Constructor_After_InitializeControls
         /// <summary>
         /// Returns true and leaves the context items as they were.
         /// </summary>
@@ -348,7 +348,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Constructor Constructor Overloads - PASSED
+        #region Constructor Constructor Overloads
 
 
         public bool Constructor_After_InitializeControls(ref System.Collections.Hashtable htContextItems)
@@ -363,7 +363,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Constructor Constructor_End - PASSED
+        #region Constructor Constructor_End
         /// <summary>
         /// Returns true and leaves the context items as they were.
         /// </summary>
@@ -380,7 +380,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Constructor Constructor Overloads - PASSED
+        #region Constructor Constructor Overloads
 
 
         public bool Constructor_End(ref System.Collections.Hashtable htContextItems)
@@ -398,9 +398,9 @@ namespace App.ScreenEvents
         #endregion
 
         #region All Methods for Code Gen
-        #region Method InitializeControls  - PASSED
+        #region Method InitializeControls
 
-        #region Method InitializeControls_Start- PASSED
+        #region Method InitializeControls_Start
         /// <summary>
         /// The Start, End and ErrHdlr hooks of InitializeControls all record ILBO0001 under the
         /// same label. The stage cannot be told apart from the message alone.
@@ -418,7 +418,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method InitializeControls Overloads - PASSED
+        #region Method InitializeControls Overloads
 
 
         public void InitializeControls_Start(ref System.Collections.Hashtable htContextItems)
@@ -433,7 +433,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method InitializeControls_End - PASSED
+        #region Method InitializeControls_End
         public void InitializeControls_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -447,7 +447,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method InitializeControls Overloads - PASSED
+        #region Method InitializeControls Overloads
 
 
         public void InitializeControls_End(ref System.Collections.Hashtable htContextItems)
@@ -462,7 +462,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method InitializeControls_ErrHdlr - PASSED
+        #region Method InitializeControls_ErrHdlr
         /// <summary>
         /// The incoming exception exx is left untouched, and nothing is returned to replace it.
         /// </summary>
@@ -479,7 +479,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method InitializeControls Overloads - PASSED
+        #region Method InitializeControls Overloads
 
 
         public void InitializeControls_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
@@ -494,10 +494,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method ResetControls  - PASSED
+        #endregion
+        #region Method ResetControls
 
-        #region Method ResetControls_Start- PASSED
+        #region Method ResetControls_Start
         /// <summary>
         /// The ResetControls hooks share ILBO0002 with the ResetControls method.
         /// </summary>
@@ -514,7 +514,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method ResetControls Overloads - PASSED
+        #region Method ResetControls Overloads
 
 
         public void ResetControls_Start(ref System.Collections.Hashtable htContextItems)
@@ -529,7 +529,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method ResetControls_End - PASSED
+        #region Method ResetControls_End
         public void ResetControls_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -543,7 +543,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method ResetControls Overloads - PASSED
+        #region Method ResetControls Overloads
 
 
         public void ResetControls_End(ref System.Collections.Hashtable htContextItems)
@@ -558,7 +558,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method ResetControls_ErrHdlr - PASSED
+        #region Method ResetControls_ErrHdlr
         public void ResetControls_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception exx)
         {
             try
@@ -572,7 +572,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method ResetControls Overloads - PASSED
+        #region Method ResetControls Overloads
 
 
         public void ResetControls_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
@@ -587,10 +587,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method AddViewInfo  - PASSED
+        #endregion
+        #region Method AddViewInfo
 
-        #region Method AddViewInfo_Start- PASSED
+        #region Method AddViewInfo_Start
         /// <summary>
         /// The AddViewInfo hooks share ILBO0003. The session manager and context arrive by
         /// reference and are left as passed.
@@ -608,7 +608,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method AddViewInfo Overloads - PASSED
+        #region Method AddViewInfo Overloads
 
 
         public void AddViewInfo_Start(ref System.Collections.Hashtable htContextItems)
@@ -623,7 +623,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method AddViewInfo_After_Context - PASSED
+        #region Method AddViewInfo_After_Context
         public void AddViewInfo_After_Context(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
         {
             try
@@ -637,7 +637,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method AddViewInfo Overloads - PASSED
+        #region Method AddViewInfo Overloads
 
 
         public void AddViewInfo_After_Context(ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
@@ -652,7 +652,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method AddViewInfo_End - PASSED
+        #region Method AddViewInfo_End
         public void AddViewInfo_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
         {
             try
@@ -666,7 +666,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method AddViewInfo Overloads - PASSED
+        #region Method AddViewInfo Overloads
 
 
         public void AddViewInfo_End(ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
@@ -681,7 +681,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method AddViewInfo_ErrHdlr - PASSED
+        #region Method AddViewInfo_ErrHdlr
         public void AddViewInfo_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref System.Exception exx)
         {
             try
@@ -695,7 +695,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method AddViewInfo Overloads - PASSED
+        #region Method AddViewInfo Overloads
 
 
         public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref System.Exception exx)
@@ -710,10 +710,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method GetControl  - PASSED
+        #endregion
+        #region Method GetControl
 
-        #region Method GetControl_Start- PASSED
+        #region Method GetControl_Start
         /// <summary>
         /// The GetControl hooks return null for every ID, matching GetControl.
         /// </summary>
@@ -731,7 +731,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetControl Overloads - PASSED
+        #region Method GetControl Overloads
 
 
         public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID)
@@ -747,7 +747,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetControl_End - PASSED
+        #region Method GetControl_End
         public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID)
         {
             try
@@ -762,7 +762,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetControl Overloads - PASSED
+        #region Method GetControl Overloads
 
 
         public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID)
@@ -778,7 +778,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetControl_ErrHdlr - PASSED
+        #region Method GetControl_ErrHdlr
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID, ref System.Exception exx)
         {
             try
@@ -793,7 +793,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetControl Overloads - PASSED
+        #region Method GetControl Overloads
 
 
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref System.Exception exx)
@@ -809,10 +809,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method GetDataItem  - PASSED
+        #endregion
+        #region Method GetDataItem
 
-        #region Method GetDataItem_Start- PASSED
+        #region Method GetDataItem_Start
         /// <summary>
         /// Unlike the interface method, the data item hooks take every argument by reference. They
         /// return an empty string and change nothing.
@@ -831,7 +831,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetDataItem Overloads - PASSED
+        #region Method GetDataItem Overloads
 
 
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
@@ -847,7 +847,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetDataItem_End - PASSED
+        #region Method GetDataItem_End
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -862,7 +862,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetDataItem Overloads - PASSED
+        #region Method GetDataItem Overloads
 
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
@@ -878,7 +878,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetDataItem_ErrHdlr - PASSED
+        #region Method GetDataItem_ErrHdlr
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception exx)
         {
             try
@@ -893,7 +893,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetDataItem Overloads - PASSED
+        #region Method GetDataItem Overloads
 
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
@@ -909,10 +909,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method GetDataItemInstances  - PASSED
+        #endregion
+        #region Method GetDataItemInstances
 
-        #region Method GetDataItemInstances_Start- PASSED
+        #region Method GetDataItemInstances_Start
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -928,7 +928,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetDataItemInstances Overloads - PASSED
+        #region Method GetDataItemInstances Overloads
 
 
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
@@ -944,7 +944,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetDataItemInstances_End - PASSED
+        #region Method GetDataItemInstances_End
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -959,7 +959,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetDataItemInstances Overloads - PASSED
+        #region Method GetDataItemInstances Overloads
 
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
@@ -975,7 +975,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetDataItemInstances_ErrHdlr - PASSED
+        #region Method GetDataItemInstances_ErrHdlr
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception exx)
         {
             try
@@ -990,7 +990,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetDataItemInstances Overloads - PASSED
+        #region Method GetDataItemInstances Overloads
 
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
@@ -1006,10 +1006,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method SetDataItem  - PASSED
+        #endregion
+        #region Method SetDataItem
 
-        #region Method SetDataItem_Start- PASSED
+        #region Method SetDataItem_Start
         /// <summary>
         /// Takes the value by reference and discards it, so nothing is stored.
         /// </summary>
@@ -1026,7 +1026,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method SetDataItem Overloads - PASSED
+        #region Method SetDataItem Overloads
 
 
         public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems)
@@ -1041,7 +1041,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method SetDataItem_End - PASSED
+        #region Method SetDataItem_End
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1055,7 +1055,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method SetDataItem Overloads - PASSED
+        #region Method SetDataItem Overloads
 
 
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems)
@@ -1070,7 +1070,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method SetDataItem_ErrHdlr - PASSED
+        #region Method SetDataItem_ErrHdlr
         /// <summary>
         /// The incoming exception is named ex here, so the handler's own failure is caught as ex1.
         /// </summary>
@@ -1087,7 +1087,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method SetDataItem Overloads - PASSED
+        #region Method SetDataItem Overloads
 
 
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
@@ -1102,10 +1102,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method GetVariable  - PASSED
+        #endregion
+        #region Method GetVariable
 
-        #region Method GetVariable_Start- PASSED
+        #region Method GetVariable_Start
         /// <summary>
         /// Overload of GetVariable that takes the context items. It returns null, like the
         /// single-argument form.
@@ -1124,7 +1124,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetVariable Overloads - PASSED
+        #region Method GetVariable Overloads
 
 
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
@@ -1140,10 +1140,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method PerformTask  - PASSED
+        #endregion
+        #region Method PerformTask
 
-        #region Method PerformTask_Start- PASSED
+        #region Method PerformTask_Start
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
 
@@ -1165,7 +1165,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PerformTask Overloads - PASSED
+        #region Method PerformTask Overloads
 
 
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems)
@@ -1183,7 +1183,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PerformTask_After_Context - PASSED
+        #region Method PerformTask_After_Context
         /// <summary>
         /// Receives the session context, session manager, message object, launcher and data broker
         /// by reference. None of them are changed.
@@ -1204,7 +1204,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PerformTask Overloads - PASSED
+        #region Method PerformTask Overloads
 
 
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
@@ -1223,7 +1223,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PerformTask_Before_ExecuteService - PASSED
+        #region Method PerformTask_Before_ExecuteService
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
         {
 
@@ -1240,7 +1240,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PerformTask Overloads - PASSED
+        #region Method PerformTask Overloads
 
 
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
@@ -1258,7 +1258,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PerformTask_After_ExecuteService - PASSED
+        #region Method PerformTask_After_ExecuteService
         /// <summary>
         /// bServiceResult is read by none of these hooks, so the result is true whether or not the
         /// service succeeded.
@@ -1279,7 +1279,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PerformTask Overloads - PASSED
+        #region Method PerformTask Overloads
 
 
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
@@ -1297,7 +1297,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PerformTask_End - PASSED
+        #region Method PerformTask_End
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
         {
 
@@ -1314,7 +1314,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PerformTask Overloads - PASSED
+        #region Method PerformTask Overloads
 
 
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
@@ -1332,7 +1332,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PerformTask_ErrHdlr - PASSED
+        #region Method PerformTask_ErrHdlr
         /// <summary>
         /// The exception passed in by reference is left untouched, and true is returned. The
         /// handler's own failures are caught as ex1 so the incoming ex stays distinct.
@@ -1353,7 +1353,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PerformTask Overloads - PASSED
+        #region Method PerformTask Overloads
 
 
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
@@ -1371,10 +1371,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method UpdateScreenData  - PASSED
+        #endregion
+        #region Method UpdateScreenData
 
-        #region Method UpdateScreenData_Start- PASSED
+        #region Method UpdateScreenData_Start
         /// <summary>
         /// The UpdateScreenData hooks share ILBO0010 and leave the node as passed.
         /// </summary>
@@ -1391,7 +1391,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method UpdateScreenData Overloads - PASSED
+        #region Method UpdateScreenData Overloads
 
 
         public void UpdateScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
@@ -1406,7 +1406,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method UpdateScreenData_Inside_SelectCase_TabName - PASSED
+        #region Method UpdateScreenData_Inside_SelectCase_TabName
         /// <summary>
         /// Runs inside the per-tab branch of UpdateScreenData and does nothing for any tab.
         /// </summary>
@@ -1423,7 +1423,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method UpdateScreenData Overloads - PASSED
+        #region Method UpdateScreenData Overloads
 
 
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
@@ -1438,7 +1438,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method UpdateScreenData_End - PASSED
+        #region Method UpdateScreenData_End
         public void UpdateScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1452,7 +1452,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method UpdateScreenData Overloads - PASSED
+        #region Method UpdateScreenData Overloads
 
 
         public void UpdateScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
@@ -1467,7 +1467,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method UpdateScreenData_ErrHdlr - PASSED
+        #region Method UpdateScreenData_ErrHdlr
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try
@@ -1481,7 +1481,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method UpdateScreenData Overloads - PASSED
+        #region Method UpdateScreenData Overloads
 
 
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
@@ -1496,10 +1496,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method PreProcess1  - PASSED
+        #endregion
+        #region Method PreProcess1
 
-        #region Method PreProcess1_Start- PASSED
+        #region Method PreProcess1_Start
         /// <summary>
         /// The PreProcess hooks all return true, so no stage can halt processing.
         /// </summary>
@@ -1517,7 +1517,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess1 Overloads - PASSED
+        #region Method PreProcess1 Overloads
 
 
         public bool PreProcess1_Start(ref System.Collections.Hashtable htContextItems)
@@ -1533,7 +1533,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PreProcess1_End - PASSED
+        #region Method PreProcess1_End
         public bool PreProcess1_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1548,7 +1548,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess1 Overloads - PASSED
+        #region Method PreProcess1 Overloads
 
 
         public bool PreProcess1_End(ref System.Collections.Hashtable htContextItems)
@@ -1564,7 +1564,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PreProcess1_ErrHdlr - PASSED
+        #region Method PreProcess1_ErrHdlr
         public bool PreProcess1_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try
@@ -1579,7 +1579,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess1 Overloads - PASSED
+        #region Method PreProcess1 Overloads
 
 
         public bool PreProcess1_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
@@ -1595,10 +1595,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method PreProcess2  - PASSED
+        #endregion
+        #region Method PreProcess2
 
-        #region Method PreProcess2_Start- PASSED
+        #region Method PreProcess2_Start
         public bool PreProcess2_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1613,7 +1613,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess2 Overloads - PASSED
+        #region Method PreProcess2 Overloads
 
 
         public bool PreProcess2_Start(ref System.Collections.Hashtable htContextItems)
@@ -1629,7 +1629,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PreProcess2_After_ExecuteService - PASSED
+        #region Method PreProcess2_After_ExecuteService
         /// <summary>
         /// This hook records the PreProcess1 label and code ILBO0011, not ILBO0012.
         /// </summary>
@@ -1647,7 +1647,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess2 Overloads - PASSED
+        #region Method PreProcess2 Overloads
 
 
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
@@ -1663,7 +1663,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PreProcess2_End - PASSED
+        #region Method PreProcess2_End
         public bool PreProcess2_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1678,7 +1678,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess2 Overloads - PASSED
+        #region Method PreProcess2 Overloads
 
 
         public bool PreProcess2_End(ref System.Collections.Hashtable htContextItems)
@@ -1694,7 +1694,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PreProcess2_ErrHdlr - PASSED
+        #region Method PreProcess2_ErrHdlr
         public bool PreProcess2_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try
@@ -1709,7 +1709,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess2 Overloads - PASSED
+        #region Method PreProcess2 Overloads
 
 
         public bool PreProcess2_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
@@ -1725,10 +1725,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method PreProcess3  - PASSED
+        #endregion
+        #region Method PreProcess3
 
-        #region Method PreProcess3_Start- PASSED
+        #region Method PreProcess3_Start
         public bool PreProcess3_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1743,7 +1743,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess3 Overloads - PASSED
+        #region Method PreProcess3 Overloads
 
 
         public bool PreProcess3_Start(ref System.Collections.Hashtable htContextItems)
@@ -1759,7 +1759,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PreProcess3_After_ExecuteService - PASSED
+        #region Method PreProcess3_After_ExecuteService
         /// <summary>
         /// This hook records the PreProcess1 label and code ILBO0011, not ILBO0013.
         /// </summary>
@@ -1777,7 +1777,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess3 Overloads - PASSED
+        #region Method PreProcess3 Overloads
 
 
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
@@ -1793,7 +1793,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PreProcess3_End - PASSED
+        #region Method PreProcess3_End
         public bool PreProcess3_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1808,7 +1808,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess3 Overloads - PASSED
+        #region Method PreProcess3 Overloads
 
 
         public bool PreProcess3_End(ref System.Collections.Hashtable htContextItems)
@@ -1824,7 +1824,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method PreProcess3_ErrHdlr - PASSED
+        #region Method PreProcess3_ErrHdlr
         public bool PreProcess3_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try
@@ -1839,7 +1839,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method PreProcess3 Overloads - PASSED
+        #region Method PreProcess3 Overloads
 
 
         public bool PreProcess3_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
@@ -1855,10 +1855,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method GetContextValue  - PASSED
+        #endregion
+        #region Method GetContextValue
 
-        #region Method GetContextValue_Start- PASSED
+        #region Method GetContextValue_Start
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1874,7 +1874,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetContextValue Overloads - PASSED
+        #region Method GetContextValue Overloads
 
 
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
@@ -1890,7 +1890,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetContextValue_End - PASSED
+        #region Method GetContextValue_End
         public object GetContextValue_End(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1905,7 +1905,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetContextValue Overloads - PASSED
+        #region Method GetContextValue Overloads
 
 
         public object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems)
@@ -1921,7 +1921,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetContextValue_ErrHdlr - PASSED
+        #region Method GetContextValue_ErrHdlr
         public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try
@@ -1936,7 +1936,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetContextValue Overloads - PASSED
+        #region Method GetContextValue Overloads
 
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
@@ -1952,10 +1952,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method SetContextValue  - PASSED
+        #endregion
+        #region Method SetContextValue
 
-        #region Method SetContextValue_Start- PASSED
+        #region Method SetContextValue_Start
         /// <summary>
         /// Context values passed in are not stored anywhere.
         /// </summary>
@@ -1972,7 +1972,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method SetContextValue Overloads - PASSED
+        #region Method SetContextValue Overloads
 
 
         public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems)
@@ -1987,7 +1987,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method SetContextValue_End - PASSED
+        #region Method SetContextValue_End
         public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -2001,7 +2001,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method SetContextValue Overloads - PASSED
+        #region Method SetContextValue Overloads
 
 
         public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems)
@@ -2016,7 +2016,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method SetContextValue_ErrHdlr - PASSED
+        #region Method SetContextValue_ErrHdlr
         public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try
@@ -2030,7 +2030,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method SetContextValue Overloads - PASSED
+        #region Method SetContextValue Overloads
 
 
         public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
@@ -2045,10 +2045,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method GetScreenData  - PASSED
+        #endregion
+        #region Method GetScreenData
 
-        #region Method GetScreenData_Start- PASSED
+        #region Method GetScreenData_Start
         /// <summary>
         /// The GetScreenData hooks leave the node unfilled.
         /// </summary>
@@ -2065,7 +2065,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetScreenData Overloads - PASSED
+        #region Method GetScreenData Overloads
 
 
         public void GetScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
@@ -2080,7 +2080,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetScreenData_End - PASSED
+        #region Method GetScreenData_End
         public void GetScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -2094,7 +2094,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetScreenData Overloads - PASSED
+        #region Method GetScreenData Overloads
 
 
         public void GetScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
@@ -2109,7 +2109,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetScreenData_ErrHdlr - PASSED
+        #region Method GetScreenData_ErrHdlr
         public void GetScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try
@@ -2123,7 +2123,7 @@ namespace App.ScreenEvents
         }
         #endregion
 
-        #region Method GetScreenData Overloads - PASSED
+        #region Method GetScreenData Overloads
 
 
         public void GetScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
@@ -2138,10 +2138,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method GetTaskData  - PASSED
+        #endregion
+        #region Method GetTaskData
 
-        #region Method GetTaskData_Start- PASSED
+        #region Method GetTaskData_Start
         /// <summary>
         /// The GetTaskData hooks take no context items and leave the node unfilled.
         /// </summary>
@@ -2157,7 +2157,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetTaskData_End - PASSED
+        #region Method GetTaskData_End
         public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo)
         {
             try
@@ -2170,7 +2170,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetTaskData_ErrHdlr - PASSED
+        #region Method GetTaskData_ErrHdlr
         public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Exception ex)
         {
             try
@@ -2183,10 +2183,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region Method GetDisplayURL  - PASSED
+        #endregion
+        #region Method GetDisplayURL
 
-        #region Method GetDisplayURL_Start- PASSED
+        #region Method GetDisplayURL_Start
         /// <summary>
         /// The GetDisplayURL hooks return an empty URL for every tab.
         /// </summary>
@@ -2203,7 +2203,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetDisplayURL_End - PASSED
+        #region Method GetDisplayURL_End
         public string GetDisplayURL_End(ref string sTabName)
         {
             try
@@ -2217,7 +2217,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region Method GetDisplayURL_ErrHdlr - PASSED
+        #region Method GetDisplayURL_ErrHdlr
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref System.Exception ex)
         {
             try
@@ -2231,10 +2231,10 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
-        #region ExecuteService  - PASSED
+        #endregion
+        #region ExecuteService
 
-        #region ExecuteService_Start - PASSED
+        #region ExecuteService_Start
         /// <summary>
         /// Allows every service to run by returning true, whatever its name.
         /// </summary>
@@ -2251,7 +2251,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region ExecuteService_End - PASSED
+        #region ExecuteService_End
         public bool ExecuteService_End(ref string sServiceName)
         {
             try
@@ -2265,7 +2265,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #region ExecuteService_ErrHdlr - PASSED
+        #region ExecuteService_ErrHdlr
         /// <summary>
         /// Returns true and leaves the incoming exception as passed.
         /// </summary>
@@ -2282,7 +2282,7 @@ namespace App.ScreenEvents
             }
         }
         #endregion
-        #endregion  - PASSED
+        #endregion
         #endregion
 
         /// <summary>
